@@ -1,12 +1,67 @@
 namespace DRADEVIO.OpenApiSDK.Tests {
     using System.Linq;
     using Xunit;
+    using Adf = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.Adf;
+    using FeedTray = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTray;
     using KeyDevice = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.KeyDevice;
     using OutputTray = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.OutputTray;
     using Platen = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.Platen;
 
     public class PartsStatusTests : ListenerTest {
         const string Operation = "DevRptNotifyDevicePartsStatus";
+
+        [Fact]
+        public void AdfReportReachesTheListener() {
+            var proxy = new Adf.NotifyDevicePartsStatus { Url = Url, DevRptHeader = new Adf.TypeHeaderReq {
+                ApplicationID = ApplicationID, UserName = UserName, Password = Password, Version = new Adf.Version { Major = 2, Minor = 2 }, AppManagementID = AppManagementID } };
+
+            var result = proxy.DevRptNotifyDevicePartsStatus(new Adf.TypeDevRptNotifyDevicePartsStatus {
+                RequestItem = Adf.TypeDevRptNotifyDevicePartsStatusRequestItem.Adf,
+                Adf = new Adf.Adf { Type = Adf.EnumType.Edh, Open = true, OpenSpecified = true } });
+
+            var body = ReceivedBody(Operation);
+            Assert.Equal("Adf", (string)body.Element("RequestItem"));
+            Assert.Equal("Edh", (string)body.Element("Adf").Element("Type"));
+            Assert.Equal("true", (string)body.Element("Adf").Element("Open"));
+            Assert.Null(body.Element("Adf").Element("PaperExist"));
+            Assert.NotNull(result);
+            Assert.Equal(ApplicationID, proxy.DevRptHeader2.ApplicationID);
+        }
+
+        [Fact]
+        public void FeedTrayReportReachesTheListener() {
+            var proxy = new FeedTray.NotifyDevicePartsStatus { Url = Url, DevRptHeader = new FeedTray.TypeHeaderReq {
+                ApplicationID = ApplicationID, UserName = UserName, Password = Password, Version = new FeedTray.Version { Major = 2, Minor = 2 }, AppManagementID = AppManagementID } };
+
+            var result = proxy.DevRptNotifyDevicePartsStatus(new FeedTray.TypeDevRptNotifyDevicePartsStatus {
+                RequestItem = FeedTray.TypeDevRptNotifyDevicePartsStatusRequestItem.FeedTray,
+                FeedTrayStatusList = new FeedTray.FeedTrayStatusList { ArraySize = 2, FeedTrayStatus = new[] {
+                    new FeedTray.FeedTrayStatus { Type = FeedTray.EnumType.Lct, Name = FeedTray.EnumName.Tray3, PaperStatus = FeedTray.EnumPaperStatus.NearEmpty,
+                        PaperSize = new FeedTray.PaperSize { SizeCode = FeedTray.EnumSizeCode.Item16K_3, Dimension2 = new FeedTray.Dimension2 { X = 210.5f, Y = 297 }, FeedDirection = FeedTray.EnumFeedDirection.Lef },
+                        PaperType = FeedTray.EnumPaperType.Item2ndOriginal, Remain = 250 },
+                    new FeedTray.FeedTrayStatus { Type = FeedTray.EnumType.Mpc, Name = FeedTray.EnumName.Manual, PaperStatus = FeedTray.EnumPaperStatus.Empty,
+                        PaperSize = new FeedTray.PaperSize { SizeCode = FeedTray.EnumSizeCode.Item8K_1, FeedDirection = FeedTray.EnumFeedDirection.Sef },
+                        PaperType = FeedTray.EnumPaperType.ThickPaper2 } } } });
+
+            var body = ReceivedBody(Operation);
+            Assert.Equal("FeedTray", (string)body.Element("RequestItem"));
+            var list = body.Element("FeedTrayStatusList");
+            Assert.Equal("2", (string)list.Element("ArraySize"));
+            var trays = list.Elements("FeedTrayStatus").ToArray();
+            Assert.Equal(new[] { "Lct", "Mpc" }, trays.Select(t => (string)t.Element("Type")));
+            Assert.Equal(new[] { "Tray3", "Manual" }, trays.Select(t => (string)t.Element("Name")));
+            Assert.Equal(new[] { "NearEmpty", "Empty" }, trays.Select(t => (string)t.Element("PaperStatus")));
+            Assert.Equal(new[] { "16K_3", "8K_1" }, trays.Select(t => (string)t.Element("PaperSize").Element("SizeCode")));
+            Assert.Equal(new[] { "Lef", "Sef" }, trays.Select(t => (string)t.Element("PaperSize").Element("FeedDirection")));
+            Assert.Equal(new[] { "2ndOriginal", "ThickPaper2" }, trays.Select(t => (string)t.Element("PaperType")));
+            Assert.Equal(new[] { "250", "0" }, trays.Select(t => (string)t.Element("Remain")));
+            var dimension = trays[0].Element("PaperSize").Element("Dimension2");
+            Assert.Equal("210.5", (string)dimension.Element("X"));
+            Assert.Equal("297", (string)dimension.Element("Y"));
+            Assert.Null(trays[1].Element("PaperSize").Element("Dimension2"));
+            Assert.NotNull(result);
+            Assert.Equal(ApplicationID, proxy.DevRptHeader2.ApplicationID);
+        }
 
         [Fact]
         public void KeyDeviceReportReachesTheListener() {

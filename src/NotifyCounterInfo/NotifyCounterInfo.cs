@@ -28,18 +28,18 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyCounterInfo {
         /// response has no such header.
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("DevRptHeader2", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-2#AppReqNotifyCounterInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-2#AppReqNotifyCounterInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("DevRptHeader")]
         [return: System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo2", Namespace="http://www.dradevio.com/service/OpenAPI-2-2")]
-        public TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo([System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo", Namespace="http://www.dradevio.com/service/OpenAPI-2-2")] TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1) {
+        public TypeDevRptNotifyCounterInfo2 DevRptNotifyCounterInfo([System.Xml.Serialization.XmlElementAttribute("DevRptNotifyCounterInfo", Namespace="http://www.dradevio.com/service/OpenAPI-2-2")] TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1) {
             // Invoke looks up the calling method by this name through its SOAP attributes, so the
             // string must match the method name exactly. Renaming either one without the other
             // breaks the call at run time.
             object[] results = this.Invoke("DevRptNotifyCounterInfo", new object[] {
                         DevRptNotifyCounterInfo1});
-            // With Wrapped style the response wrapper's single child is the first result. The cast
-            // fails if the deserialized type differs from the declared return type.
-            return ((TypeDevRptNotifyCounterInfo)(results[0]));
+            // With Bare style the reply body's DevRptNotifyCounterInfo2 element is the first result.
+            // The cast fails if the deserialized type differs from the declared return type.
+            return ((TypeDevRptNotifyCounterInfo2)(results[0]));
         }
 
         /// <summary>
