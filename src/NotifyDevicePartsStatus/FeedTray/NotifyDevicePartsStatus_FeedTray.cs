@@ -172,7 +172,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTray 
     public class TypeDevRptNotifyDevicePartsStatus {
 
         /// <summary>
-        /// A null RequestItem or FeedTrayStatusList is omitted from the request body.
+        /// RequestItem is an enum, so it is always sent. A null FeedTrayStatusList is omitted from
+        /// the request body.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public TypeDevRptNotifyDevicePartsStatusRequestItem RequestItem;
