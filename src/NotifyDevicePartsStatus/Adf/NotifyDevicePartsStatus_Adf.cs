@@ -114,7 +114,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.Adf {
     public class TypeDevRptNotifyDevicePartsStatus {
 
         /// <summary>
-        /// A null RequestItem or Adf is omitted from the body rather than sent as an empty element.
+        /// RequestItem is an enum, so it is always sent. A null Adf is omitted from the body rather
+        /// than sent as an empty element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public TypeDevRptNotifyDevicePartsStatusRequestItem RequestItem;

@@ -134,8 +134,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.KeyDevice
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-2", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
         /// <summary>
-        /// A null RequestItem or KeyDevice is omitted from the body, because these are
-        /// reference-typed elements.
+        /// RequestItem is an enum, so it is always sent. A null KeyDevice is omitted from the body,
+        /// because it is a reference-typed element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public TypeDevRptNotifyDevicePartsStatusRequestItem RequestItem;

@@ -125,7 +125,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.OutputTra
     [System.Xml.Serialization.XmlRootAttribute("DevRptNotifyDevicePartsStatus", Namespace="http://www.dradevio.com/service/OpenAPI-2-2", IsNullable=false)]
     public class TypeDevRptNotifyDevicePartsStatus {
         /// <summary>
-        /// A null RequestItem or a null list is left out of the body.
+        /// RequestItem is an enum, so it is always sent. A null list is left out of the body.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public TypeDevRptNotifyDevicePartsStatusRequestItem RequestItem;
